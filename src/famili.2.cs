@@ -7,7 +7,7 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using tordaRio.properties;
+using tordaRio.Properties;
 
 namespace tordaRio
 {
