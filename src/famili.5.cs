@@ -247,7 +247,7 @@ namespace tordaRio
                          cmd.Parameters.AddWithValue("ehoz", textBox20.Text);
 
                          cmd.Parameters.AddWithValue("ett", textBox23.Text);
-                         cmd.Parameters.AddWithValue("etts", textBox14.Text);
+                         cmd.Parameters.AddWithValue("etts", textBox24.Text);
                          cmd.Parameters.AddWithValue("enamp", textBox25.Text);
                          cmd.Parameters.AddWithValue("enamm", textBox26.Text);
                          cmd.Parameters.AddWithValue("ejob", textBox22.Text);
