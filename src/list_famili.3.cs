@@ -82,12 +82,12 @@ namespace tordaRio
                     // This heading reads county, city, district and date of birth. The spacing
                     // lines each word up with the fields below it, so edit the spaces with the
                     // layout in mind.
-                    label11.Text = "شهرستان                             شهر                           حوزه                            تاریخ تولد";
+                    a.label11.Text = "شهرستان                             شهر                           حوزه                            تاریخ تولد";
 
                 }
                 else
                 {
-                    label11.Text = "شهرستان                             روستا                           حوزه                            تاریخ تولد";
+                    a.label11.Text = "شهرستان                             روستا                           حوزه                            تاریخ تولد";
                 }
                 // label73 shows the raw ez14041 value as stored, separately from the heading
                 // chosen above.
@@ -306,10 +306,9 @@ namespace tordaRio
                 a.label167.Text = Convert.ToString(dataGridView7.CurrentRow.Cells["ghiso"].Value);
                 a.textBox80.Text = Convert.ToString(dataGridView7.CurrentRow.Cells["ofhimso"].Value);
                 a.label169.Text = Convert.ToString(dataGridView7.CurrentRow.Cells["mrso"].Value);
-                // namso and familso are copied into two text boxes each, textBox81/textBox42 and
-                // textBox73/textBox63, so the same name appears in two places on the form.
-                a.textBox42.Text = Convert.ToString(dataGridView7.CurrentRow.Cells["namso"].Value);
-                a.textBox63.Text = Convert.ToString(dataGridView7.CurrentRow.Cells["familso"].Value);
+                // textBox42 and textBox63 are saved as nam2 and famil2, so they reopen from those.
+                a.textBox42.Text = Convert.ToString(dataGridView7.CurrentRow.Cells["nam2so"].Value);
+                a.textBox63.Text = Convert.ToString(dataGridView7.CurrentRow.Cells["famil2so"].Value);
                 a.textBox174.Text = shsh;
                 a.textBox78.Text = Convert.ToString(dataGridView7.CurrentRow.Cells["shhso"].Value);
 				a.textBox75.Text = Convert.ToString(dataGridView7.CurrentRow.Cells["shso"].Value);

@@ -44,24 +44,23 @@ namespace tordaRio {
             sr1.Clear(); sr1.ForeColor=Color.Black; sr1.Focus();}
 
         /// <summary>
-        /// Which table is searched depends on the selected tab: tabPage8 of tabControl1 searches
-        /// familib18, otherwise tabPage9 of tabControl2 searches familiz18. If neither tab is
-        /// selected, no query runs.
+        /// Which table is searched depends on the selected inner tab of tabControl2: tabPage8
+        /// searches familib18, tabPage9 searches familiz18.
         /// </summary>
         private void sr2_TextChanged(object sender, EventArgs e) {
             try {String g;
-                if(tabControl1.SelectedTab==tabPage8) {
+                if(tabControl2.SelectedTab==tabPage8) {
                     // The column names differ per table, so the same combo label maps to "nam1"
                     // here and "namp" below.
                     if(comboBox1.Text=="نام") {g="nam1"; mem1.Text=g.ToString();}
-                    else { if(comboBox1.Text=="کد ملی") {g="idm"; mem1.Text=g.ToString();}}
+                    else { if(comboBox1.Text=="شماره ملی") {g="idm"; mem1.Text=g.ToString();}}
                     cd.con.Open();
                     OleDbDataAdapter odb= new OleDbDataAdapter("select * from familib18 where "+mem1.Text+
                         " like ?",cd.con);
                     odb.SelectCommand.Parameters.AddWithValue("?","%"+sr2.Text+"%");
                     DataSet ds= new DataSet();
                     odb.Fill(ds,"familib18");
-                    dataGridView2.DataSource=ds.Tables["familib18"].DefaultView;
+                    dataGridView1.DataSource=ds.Tables["familib18"].DefaultView;
                     cd.con.Close();}
                 else {if(tabControl2.SelectedTab==tabPage9) {
                     if(comboBox1.Text=="نام") {g="namp"; mem1.Text=g.ToString();}
@@ -72,7 +71,7 @@ namespace tordaRio {
                     odb.SelectCommand.Parameters.AddWithValue("?","%"+sr2.Text+"%");
                     DataSet ds= new DataSet();
                     odb.Fill(ds,"familiz18");
-                    dataGridView2.DataSource=ds.Tables["familiz18"].DefaultView;
+                    dataGridView8.DataSource=ds.Tables["familiz18"].DefaultView;
                     cd.con.Close();}}
             } catch {cd.con.Close();}}
 
@@ -87,7 +86,7 @@ namespace tordaRio {
                 odb.SelectCommand.Parameters.AddWithValue("?","%"+sr3.Text+"%");
                 DataSet ds= new DataSet();
                 odb.Fill(ds,"famili42");
-                dataGridView2.DataSource=ds.Tables["famili42"].DefaultView;
+                dataGridView3.DataSource=ds.Tables["famili42"].DefaultView;
                 cd.con.Close();
             } catch {cd.con.Close();}}
 
@@ -122,7 +121,7 @@ namespace tordaRio {
                 odb.SelectCommand.Parameters.AddWithValue("?","%"+textBox4.Text+"%");
                 DataSet ds=new DataSet();
                 odb.Fill(ds,"familiso");
-                dataGridView2.DataSource=ds.Tables["familiso"].DefaultView;
+                dataGridView7.DataSource=ds.Tables["familiso"].DefaultView;
                 cd.con.Close();
             } catch {cd.con.Close();}}
         private void textBox3_TextChanged(object sender, EventArgs e) {
@@ -136,13 +135,15 @@ namespace tordaRio {
                 odb.SelectCommand.Parameters.AddWithValue("?","%"+textBox3.Text+"%");
                 DataSet ds=new DataSet();
                 odb.Fill(ds,"familit");
-                dataGridView2.DataSource=ds.Tables["familit"].DefaultView;
+                dataGridView6.DataSource=ds.Tables["familit"].DefaultView;
                 cd.con.Close();
             } catch {cd.con.Close();}}
         private void textBox2_TextChanged(object sender, EventArgs e) {
-            if(comboBox5.Text=="نام") {mem1.Text="nam";}
-            else { if(comboBox5.Text=="نام خانوادگی") {mem1.Text="famil";}
-                else { if(comboBox5.Text=="شماره شناسنامه") {mem1.Text="shsh";}}}
+            // familiaf has no nam, famil or shsh: each caption searches the column that
+            // dataGridView5 shows for it (nam1af, nam2af, codaf).
+            if(comboBox5.Text=="نام") {mem1.Text="nam1";}
+            else { if(comboBox5.Text=="نام خانوادگی") {mem1.Text="nam2";}
+                else { if(comboBox5.Text=="شماره شناسنامه") {mem1.Text="cod";}}}
             try {
                 cd.con.Open();
                 OleDbDataAdapter odb=new OleDbDataAdapter("select * from familiaf where "+mem1.Text+
@@ -150,7 +151,7 @@ namespace tordaRio {
                 odb.SelectCommand.Parameters.AddWithValue("?","%"+textBox2.Text+"%");
                 DataSet ds=new DataSet();
                 odb.Fill(ds,"familiaf");
-                dataGridView2.DataSource=ds.Tables["familiaf"].DefaultView;
+                dataGridView5.DataSource=ds.Tables["familiaf"].DefaultView;
                 cd.con.Close();
             }catch {cd.con.Close();}}
         /// <summary>
@@ -168,7 +169,7 @@ namespace tordaRio {
                 odb.SelectCommand.Parameters.AddWithValue("?","%"+textBox2.Text+"%");
                 DataSet ds=new DataSet();
                 odb.Fill(ds,"familit");
-                dataGridView2.DataSource=ds.Tables["familit"].DefaultView;
+                dataGridView6.DataSource=ds.Tables["familit"].DefaultView;
                 cd.con.Close();
             }catch {cd.con.Close();}}
         private void dataGridView5_CellContentClick(object sender, DataGridViewCellEventArgs e) {
