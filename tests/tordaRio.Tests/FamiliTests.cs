@@ -4,6 +4,7 @@ using System.Drawing.Printing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Xunit;
 
@@ -107,6 +108,135 @@ namespace tordaRio.Tests
             Ui.Raise(f, "button2_Click");
             Assert.Equal("", Box("nam3").Text);
             Assert.Equal("a", f.nam1.Text);
+        }
+
+        /// <summary>Draws the printed page of the shown tab, as printall's document does, and returns its pixels.</summary>
+        byte[] Page()
+        {
+            using (Bitmap page = new Bitmap(850, 1100))
+            {
+                using (Graphics g = Graphics.FromImage(page))
+                {
+                    g.Clear(Color.White);
+                    Rectangle bounds = new Rectangle(0, 0, 850, 1100);
+                    Ui.Call(f, "printDocument1_PrintPage", f, new PrintPageEventArgs(g, bounds, bounds, new PageSettings()));
+                }
+                var data = page.LockBits(new Rectangle(0, 0, 850, 1100), System.Drawing.Imaging.ImageLockMode.ReadOnly, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
+                byte[] pixels = new byte[data.Stride * data.Height];
+                Marshal.Copy(data.Scan0, pixels, 0, pixels.Length);
+                page.UnlockBits(data);
+                return pixels;
+            }
+        }
+
+        static bool Blank(byte[] pixels) { return pixels.All(b => b == 255); }
+
+        [Fact]
+        public void Each_tab_prints_its_page_with_what_was_entered()
+        {
+            foreach (var (page, inner, field) in new[] { ("tabPage1", "tabPage8", "nam1"), ("tabPage1", "tabPage9", "famila1"),
+                ("tabPage2", "tabPage12", "namf3"), ("tabPage2", "tabPage13", "textBox134"), ("tabPage3", null, "nam3"),
+                ("tabPage4", null, "textBox81"), ("tabPage5", null, "textBox11"), ("tabPage6", null, "textBox30"), ("tabPage7", null, "textBox109") })
+            {
+                Select(page, inner);
+                byte[] empty = Page();
+                Assert.False(Blank(empty), page + " " + inner);
+                Box(field).Text = "نام آزمون";
+                Assert.False(empty.SequenceEqual(Page()), field + " is not printed");
+            }
+        }
+
+        [Fact]
+        public void Print_asks_for_the_checked_documents_then_for_an_empty_page()
+        {
+            const string notChecked = "اصل مدارک بررسی نشده است", empty = "در این صفحه هیچ اطلاعاتی درج نشده است فرم خالی چاپ شود؟";
+            Select("tabPage3");
+            Assert.Equal(new[] { notChecked }, Ui.Answering(DialogResult.OK, () => Ui.Raise(f, "button3_Click")));
+            C<CheckBox>("checkBox7").Checked = true;
+            // Article 41 also asks for the permission-giver's documents (checkBox8).
+            Assert.Equal(new[] { notChecked }, Ui.Answering(DialogResult.OK, () => Ui.Raise(f, "button3_Click")));
+            Ui.Raise(f, "label191_Click");
+            Assert.Equal(new[] { empty }, Ui.Answering(DialogResult.No, () => Ui.Raise(f, "button3_Click")));
+        }
+
+        [Fact]
+        public void Article_40_and_41_switch_the_form_and_the_printed_sentence()
+        {
+            Select("tabPage3");
+            string ac = C<Label>("label99").Text;
+            Ui.Raise(f, "label191_Click");
+            Assert.False(C<CheckBox>("checkBox8").Visible);
+            Assert.True(C<TextBox>("familix23").Enabled);
+            Assert.True(C<Label>("label197").Visible);
+            Assert.Equal(ac + "بلامعارض (ماده 40 ق ث) باشد", C<Label>("label99").Text);
+            Ui.Raise(f, "label191_Click");
+            Assert.True(C<CheckBox>("checkBox8").Visible);
+            Assert.False(C<TextBox>("familix23").Enabled);
+            Assert.False(C<Label>("label197").Visible);
+            Assert.Equal(ac + "دارای معارض (ماده 41 ق ث) باشد", C<Label>("label99").Text);
+
+            Select("tabPage7");
+            byte[] article40 = Page();
+            Ui.Raise(f, "label172_Click");
+            Assert.Equal("41", C<Label>("label172").Text);
+            Assert.True(C<Panel>("panel4").Visible && !C<Panel>("panel2").Visible);
+            Assert.False(article40.SequenceEqual(Page()));
+            Ui.Raise(f, "label172_Click");
+            Assert.True(C<Panel>("panel2").Visible && !C<Panel>("panel4").Visible);
+        }
+
+        [Fact]
+        public void Toggled_places_are_saved_as_ez3_and_reopened_from_the_list()
+        {
+            Select("tabPage1");
+            Ui.Raise(f, "label60_Click");
+            Assert.Equal("روستا", C<Label>("label71").Text);
+            Assert.Contains(" روستا ", C<Label>("label15").Text);
+            Assert.Contains(" شهر ", C<Label>("label90").Text);
+            f.nam1.Text = "نام";
+            Box("id1").Text = "1";
+            Assert.Equal(new[] { Stored }, Ui.Answering(DialogResult.OK, () => Ui.Raise(f, "button1_Click")));
+            Assert.Equal("ab", Ui.Scalar("select ez3 from famili42"));
+
+            Ui.Raise(f, "button4_Click");
+            Ui.Raise(f, "button4_Click");
+            list_famili list = Application.OpenForms.OfType<list_famili>().Single();
+            Application.DoEvents();
+            Ui.Get<TabControl>(list, "tabControl1").SelectedTab = Ui.Get<TabPage>(list, "tabPage3");
+            Application.DoEvents();
+            Ui.Raise(list, "button3_Click");
+            famili reopened = Application.OpenForms.OfType<famili>().Last();
+            Assert.NotSame(f, reopened);
+            Assert.Equal(new[] { "روستا", "روستا", "شهر", "شهر" }, new[] { "label60", "label71", "label96", "label70" }.Select(l => Ui.Get<Label>(reopened, l).Text));
+            Assert.Contains(" روستا ", Ui.Get<Label>(reopened, "label93").Text);
+        }
+
+        [Fact]
+        public void The_date_button_writes_todays_solar_date_into_the_shown_tab()
+        {
+            PersianCalendar pc = new PersianCalendar();
+            DateTime now = DateTime.Now;
+            string today = string.Format("{0:0000}/{1:00}/{2:00}", pc.GetYear(now), pc.GetMonth(now), pc.GetDayOfMonth(now));
+            foreach (var (page, inner, box) in new[] { ("tabPage1", null, "t1"), ("tabPage2", "tabPage12", "tf3"), ("tabPage2", "tabPage13", "textBox136"),
+                ("tabPage3", null, "t3"), ("tabPage4", null, "textBox46"), ("tabPage5", null, "textBox12"), ("tabPage6", null, "textBox33"), ("tabPage7", null, "textBox111") })
+            {
+                Select(page, inner);
+                Ui.Raise(f, "button5_Click");
+                Assert.Equal(today, Box(box).Text);
+            }
+        }
+
+        [Fact]
+        public void Edits_reach_the_fields_that_are_saved_and_printed()
+        {
+            Box("textBox121").Text = "ریاست اداره";
+            Assert.Equal("ریاست اداره", C<Label>("label85").Text);
+            Box("textBox98").Text = "آرین پور";
+            Ui.Raise(f, "textBox98_Leave");
+            Assert.Equal("آ ر ی ن پ و ر", Box("textBox71").Text);
+            f.nam1.Text = "علی";
+            Ui.Raise(f, "nam1_Leave");
+            Assert.Equal("علی", Box("textBox133").Text);
         }
     }
 }
