@@ -58,28 +58,6 @@ namespace tordaRio.Tests
             return texts;
         }
 
-        /// <summary>Runs the action, choosing the file in the file dialog it opens.</summary>
-        public static void Choosing(string file, Action action)
-        {
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    FileDialog dialog = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as FileDialog;
-                    if (dialog == null) continue;
-                    const BindingFlags own = BindingFlags.NonPublic | BindingFlags.Instance;
-                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", own).GetValue(dialog)).Text = file;
-                    Button open = (Button)typeof(FileDialog).GetField("openSaveButton", own).GetValue(dialog);
-                    timer.Stop();
-                    f.BeginInvoke(new Action(open.PerformClick));
-                }
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
-        }
-
         public static object Call(object o, string method, params object[] args)
         {
             return o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args);
