@@ -35,10 +35,16 @@ namespace tordaRio
                 d = "b";
                 wd = "شهر";
             }
-            label15.Text = label15.Text.Replace(" شهر ", " " + wn + " ").Replace(" روستا ", " " + wn + " ");
-            label93.Text = label93.Text.Replace(" شهر ", " " + wn + " ").Replace(" روستا ", " " + wn + " ");
-            label18.Text = label18.Text.Replace(" شهر ", " " + wd + " ").Replace(" روستا ", " " + wd + " ");
-            label90.Text = label90.Text.Replace(" شهر ", " " + wd + " ").Replace(" روستا ", " " + wd + " ");
+            label15.Text = place(label15.Text, wn);
+            label93.Text = place(label93.Text, wn);
+            label18.Text = place(label18.Text, wd);
+            label90.Text = place(label90.Text, wd);
+        }
+
+        /// <summary>The heading with its standalone شهر or روستا replaced by the given word.</summary>
+        private static string place(string heading, string word)
+        {
+            return heading.Replace(" شهر ", " " + word + " ").Replace(" روستا ", " " + word + " ");
         }
 
         private void label60_Click(object sender, EventArgs e)
