@@ -27,18 +27,6 @@ namespace tordaRio.Tests
         T C<T>(string name) { return Ui.Get<T>(f, name); }
         TextBox Box(string name) { return C<TextBox>(name); }
 
-        /// <summary>Shows a tab of the entry form and, where it has them, one of its inner tabs.</summary>
-        void Select(string page, string inner = null)
-        {
-            C<TabControl>("tabControl1").SelectedTab = C<TabPage>(page);
-            if (inner != null)
-            {
-                TabPage p = C<TabPage>(inner);
-                ((TabControl)p.Parent).SelectedTab = p;
-            }
-            Application.DoEvents();
-        }
-
         // tab, inner tab, table, counter, required fields
         static readonly (string page, string inner, string table, string counter, string[] required)[] Tabs =
         {
@@ -58,7 +46,7 @@ namespace tordaRio.Tests
         {
             foreach (var t in Tabs)
             {
-                Select(t.page, t.inner);
+                Ui.Select(f, t.page, t.inner);
                 for (int i = 1; i <= 2; i++)
                 {
                     foreach (string r in t.required) Box(r).Text = r + i;
@@ -74,7 +62,7 @@ namespace tordaRio.Tests
         {
             foreach (var t in Tabs)
             {
-                Select(t.page, t.inner);
+                Ui.Select(f, t.page, t.inner);
                 foreach (string r in t.required) Box(r).Text = r;
                 Box(t.required.Last()).Text = "";
                 Assert.Equal(new[] { "لطفا فیلدهای ضروری را تکمیل کنید" }, Ui.Answering(DialogResult.OK, () => Ui.Raise(f, "button1_Click")));
@@ -90,7 +78,7 @@ namespace tordaRio.Tests
             // it makes thumbnails of the saved photos it lists.
             foreach (var (page, box, folder) in new[] { ("tabPage1", "pictureBox1", "2"), ("tabPage3", "pictureBox3", "1"), ("tabPage4", "pictureBox36", "3") })
             {
-                Select(page);
+                Ui.Select(f, page);
                 C<PictureBox>(box).Image = new Bitmap(8, 8);
                 foreach (string r in Tabs.First(t => t.page == page).required) Box(r).Text = r;
                 Ui.Answering(DialogResult.OK, () => Ui.Raise(f, "button1_Click"));
@@ -103,7 +91,7 @@ namespace tordaRio.Tests
         {
             f.nam1.Text = "a";
             Box("nam3").Text = "b";
-            Select("tabPage3");
+            Ui.Select(f, "tabPage3");
             Ui.Raise(f, "button2_Click");
             Assert.Equal("", Box("nam3").Text);
             Assert.Equal("a", f.nam1.Text);
@@ -137,7 +125,7 @@ namespace tordaRio.Tests
                 ("tabPage2", "tabPage12", "namf3"), ("tabPage2", "tabPage13", "textBox134"), ("tabPage3", null, "nam3"),
                 ("tabPage4", null, "textBox81"), ("tabPage5", null, "textBox11"), ("tabPage6", null, "textBox30"), ("tabPage7", null, "textBox109") })
             {
-                Select(page, inner);
+                Ui.Select(f, page, inner);
                 byte[] empty = Page();
                 Assert.False(Blank(empty), page + " " + inner);
                 Box(field).Text = "نام آزمون";
@@ -149,7 +137,7 @@ namespace tordaRio.Tests
         public void Print_asks_for_the_checked_documents_then_for_an_empty_page()
         {
             const string notChecked = "اصل مدارک بررسی نشده است", empty = "در این صفحه هیچ اطلاعاتی درج نشده است فرم خالی چاپ شود؟";
-            Select("tabPage3");
+            Ui.Select(f, "tabPage3");
             Assert.Equal(new[] { notChecked }, Ui.Answering(DialogResult.OK, () => Ui.Raise(f, "button3_Click")));
             C<CheckBox>("checkBox7").Checked = true;
             // Article 41 also asks for the permission-giver's documents (checkBox8).
@@ -161,7 +149,7 @@ namespace tordaRio.Tests
         [Fact]
         public void Article_40_and_41_switch_the_form_and_the_printed_sentence()
         {
-            Select("tabPage3");
+            Ui.Select(f, "tabPage3");
             string ac = C<Label>("label99").Text;
             Ui.Raise(f, "label191_Click");
             Assert.False(C<CheckBox>("checkBox8").Visible);
@@ -174,7 +162,7 @@ namespace tordaRio.Tests
             Assert.False(C<Label>("label197").Visible);
             Assert.Equal(ac + "دارای معارض (ماده 41 ق ث) باشد", C<Label>("label99").Text);
 
-            Select("tabPage7");
+            Ui.Select(f, "tabPage7");
             byte[] article40 = Page();
             Ui.Raise(f, "label172_Click");
             Assert.Equal("41", C<Label>("label172").Text);
@@ -187,7 +175,7 @@ namespace tordaRio.Tests
         [Fact]
         public void Toggled_places_are_saved_as_ez3_and_reopened_from_the_list()
         {
-            Select("tabPage1");
+            Ui.Select(f, "tabPage1");
             Ui.Raise(f, "label60_Click");
             Assert.Equal("روستا", C<Label>("label71").Text);
             Assert.Contains(" روستا ", C<Label>("label15").Text);
@@ -219,7 +207,7 @@ namespace tordaRio.Tests
             foreach (var (page, inner, box) in new[] { ("tabPage1", null, "t1"), ("tabPage2", "tabPage12", "tf3"), ("tabPage2", "tabPage13", "textBox136"),
                 ("tabPage3", null, "t3"), ("tabPage4", null, "textBox46"), ("tabPage5", null, "textBox12"), ("tabPage6", null, "textBox33"), ("tabPage7", null, "textBox111") })
             {
-                Select(page, inner);
+                Ui.Select(f, page, inner);
                 Ui.Raise(f, "button5_Click");
                 Assert.Equal(today, Box(box).Text);
             }

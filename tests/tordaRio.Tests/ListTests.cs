@@ -39,23 +39,11 @@ namespace tordaRio.Tests
         const string Invalid = "شماره برگه معتبر نیست";
         const string Village = "شهرستان                             روستا                           حوزه                            تاریخ تولد";
 
-        /// <summary>Shows a tab of a form and, where given, one of its inner tabs.</summary>
-        static void Select(Form form, string page, string inner)
-        {
-            Ui.Get<TabControl>(form, "tabControl1").SelectedTab = Ui.Get<TabPage>(form, page);
-            if (inner != null)
-            {
-                TabPage p = Ui.Get<TabPage>(form, inner);
-                ((TabControl)p.Parent).SelectedTab = p;
-            }
-            Application.DoEvents();
-        }
-
         /// <summary>Saves a record on an entry tab through famili's own save.</summary>
         void Save(int tab, string value)
         {
             var t = Tabs[tab];
-            Select(f, t.page, t.inner);
+            Ui.Select(f, t.page, t.inner);
             f.id1.Text = Ui.Get<TextBox>(f, "id3").Text = Ui.Get<TextBox>(f, "textBox141").Text = "7";
             Ui.Get<TextBox>(f, t.field).Text = value;
             Assert.Equal(new[] { "اطلاعات با موفقیت ثبت شد" }, Ui.Answering(DialogResult.OK, () => Ui.Raise(f, "button1_Click")));
@@ -122,7 +110,7 @@ namespace tordaRio.Tests
             list_famili l = OpenList();
             foreach (var (page, inner, combo, caption, box, _, _, _, grid, gridColumn) in searches)
             {
-                Select(l, page, inner);
+                Ui.Select(l, page, inner);
                 Ui.Get<ComboBox>(l, combo).SelectedItem = caption;
                 Assert.Equal(new[] { "alpha", "beta" }, Column(Grid(l, grid), gridColumn));
                 Ui.Get<TextBox>(l, box).Text = "lph";
@@ -140,7 +128,7 @@ namespace tordaRio.Tests
             list_famili l = OpenList();
             foreach (var t in Tabs)
             {
-                Select(l, t.list, t.listInner);
+                Ui.Select(l, t.list, t.listInner);
                 Pick(Grid(l, t.grid), 1);
                 Assert.Equal(new[] { Confirm }, Delete(l, DialogResult.No));
                 Assert.Equal("1,2", Ui.Scalar($"select group_concat(ID) from {t.table}"));
@@ -169,7 +157,7 @@ namespace tordaRio.Tests
         famili Reopen(list_famili l, string page, string inner, string grid, int row)
         {
             foreach (famili old in Application.OpenForms.Cast<Form>().OfType<famili>().Where(x => x != f).ToList()) old.Dispose();
-            Select(l, page, inner);
+            Ui.Select(l, page, inner);
             Pick(Grid(l, grid), row);
             Ui.Raise(l, "button3_Click");
             return Application.OpenForms.Cast<Form>().OfType<famili>().Single(x => x != f && x.Visible);

@@ -71,6 +71,18 @@ namespace tordaRio.Tests
             return (T)o.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
         }
 
+        /// <summary>Shows a tab of a form and, where given, one of its inner tabs.</summary>
+        public static void Select(Form form, string page, string inner = null)
+        {
+            Get<TabControl>(form, "tabControl1").SelectedTab = Get<TabPage>(form, page);
+            if (inner != null)
+            {
+                TabPage p = Get<TabPage>(form, inner);
+                ((TabControl)p.Parent).SelectedTab = p;
+            }
+            Application.DoEvents();
+        }
+
         public static void CloseAll()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
