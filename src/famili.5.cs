@@ -106,9 +106,9 @@ namespace tordaRio
                 sree.Text = "ft"; 
             }
 
-            // Any failure in this block is swallowed: the connection, no matching row (CurrentRow
-            // is then null), or an iD that is not a number. virus32 then keeps whatever text it
-            // held before, and the save goes ahead with that number.
+            // Any failure in this block (the connection, no matching row with CurrentRow then
+            // null, or an iD that is not a number) closes the connection and is thrown on, so the
+            // save stops instead of going ahead with the number virus32 held before.
             try
             {
                 cd.con.Open();
@@ -137,7 +137,8 @@ namespace tordaRio
             }
             catch 
             { 
-
+                cd.con.Close();
+                throw;
             }
         
         #endregion 
@@ -146,8 +147,8 @@ namespace tordaRio
         #region saaaaaaaaaaave
         private void reg() //save id
         {
-            // A failed update is hidden by the empty catch. The counter then stays where it was,
-            // and the next save derives the same number again.
+            // A failed update closes the connection and is thrown on, so the save stops before
+            // its insert and the counter and the records stay in step.
             try
             {
                 string xircod;
@@ -167,7 +168,8 @@ namespace tordaRio
             }
             catch 
             { 
-           
+                cd.con.Close();
+                throw;
             }
         }
 
@@ -176,6 +178,10 @@ namespace tordaRio
         private void button1_Click(object sender, EventArgs e) //sabt ro click
         {
 
+            // A failure anywhere in the save closes the shared connection and is shown, instead
+            // of leaving the connection open for the next save.
+            try
+            {
             // Must run before any insert. It sets sree and virus32, which the insert's ID,
             // picsave's file name and reg all read.
             idyab(); //call shomareh karnameh
@@ -279,16 +285,14 @@ namespace tordaRio
                          // throws therefore stops the record from being stored, and the counter is
                          // not advanced.
                          picsave();
+                         // The counter moves on before the insert: a failed insert leaves a gap in
+                         // the numbers, never a number given to two records.
+                         reg();
                          // cd.con is one shared connection. Opening it while it is already open
-                         // throws, so every step closes it before the next step (reg here) opens
-                         // it again.
+                         // throws, so every step closes it before the next step opens it again.
                          cd.con.Open();
                          cmd.ExecuteNonQuery();
                          cd.con.Close();
-                         // reg only runs once ExecuteNonQuery has returned. An insert that throws
-                         // leaves this method before reg, so the counter advances only for stored
-                         // records.
-                         reg();
                          cd.msok();
                          nam1.Focus();
                         }
@@ -344,14 +348,12 @@ namespace tordaRio
                                     cmd.Parameters.AddWithValue("member", mem.Text);
                                     cmd.Parameters.AddWithValue("ez1", textBox179.Text);
 
-                                    // The connection must be closed at this point, because reg
-                                    // opens it again right after.
+                                    // reg moves the counter on before the insert, so a failed
+                                    // insert leaves a gap, never a repeated number.
+                                    reg();
                                     cd.con.Open();
                                     cmd.ExecuteNonQuery();
                                     cd.con.Close();
-                                    // reg only runs after a successful insert, so a failed insert
-                                    // leaves the counter unchanged.
-                                    reg();
                                     cd.msok();
                                     namf3.Focus();
                                 }
@@ -404,11 +406,10 @@ namespace tordaRio
                                     cmd.Parameters.AddWithValue("member", mem.Text);
                                     cmd.Parameters.AddWithValue("ez1", textBox31.Text);
 
+                                    reg();
                                     cd.con.Open();
                                     cmd.ExecuteNonQuery();
-                                    // Closed before reg, which opens the shared connection itself.
                                     cd.con.Close();
-                                    reg();
                                     cd.msok();
                                     namf3.Focus();
                                 }
@@ -493,16 +494,16 @@ namespace tordaRio
                                      cmd.Parameters.AddWithValue("oked", textBox104.Text);
                                      cmd.Parameters.AddWithValue("member", mem.Text);
 
-                                     // Open, execute and close wrap only the insert. picsave and
-                                     // reg run with the connection closed.
+                                     // Open, execute and close wrap only the insert. reg and
+                                     // picsave run with the connection closed.
+                                     reg();
                                      cd.con.Open();
                                      cmd.ExecuteNonQuery();
                                      cd.con.Close();
                                      // On this tab the photo is written after the insert. If
-                                     // saving it throws, the row is already stored but reg is
-                                     // skipped, so the counter does not advance.
+                                     // saving it throws, the row and the counter are already
+                                     // stored.
                                      picsave();
-                                     reg();
                                      cd.msok();
                                      nam3.Focus();
                                  }
@@ -595,13 +596,13 @@ namespace tordaRio
                                     cmd.Parameters.AddWithValue("esazep2", label184.Text);
                                     cmd.Parameters.AddWithValue("member", mem.Text);
 
-                                    // Open, execute and close wrap only the insert. picsave and
-                                    // reg run with the connection closed.
+                                    // Open, execute and close wrap only the insert. reg and
+                                    // picsave run with the connection closed.
+                                    reg();
                                     cd.con.Open();
                                     cmd.ExecuteNonQuery();
                                     cd.con.Close();
                                     picsave();
-                                    reg();
                                     cd.msok();
                                     textBox81.Focus();
                                 }
@@ -638,12 +639,12 @@ namespace tordaRio
                                     cmd.Parameters.AddWithValue("ez2", textBox28.Text);
                                     cmd.Parameters.AddWithValue("iam", label185.Text);
 
-                                    // This tab stores no photo, so reg follows the insert
-                                    // directly.
+                                    // This tab stores no photo, so reg comes directly before
+                                    // the insert.
+                                    reg();
                                     cd.con.Open();
                                     cmd.ExecuteNonQuery();
                                     cd.con.Close();
-                                    reg();
                                     cd.msok();
                                     textBox30.Focus();
                                 }
@@ -684,12 +685,12 @@ namespace tordaRio
                                         cmd.Parameters.AddWithValue("member", mem.Text);
 
 
-                                        // This tab stores no photo, so reg follows the insert
-                                        // directly.
+                                        // This tab stores no photo, so reg comes directly before
+                                        // the insert.
+                                        reg();
                                         cd.con.Open();
                                         cmd.ExecuteNonQuery();
                                         cd.con.Close();
-                                        reg();
                                         cd.msok();
                                         textBox11.Focus();
                                     }
@@ -700,6 +701,12 @@ namespace tordaRio
                                     textBox11.Focus();
                                 }
                             }
+            }
+            catch
+            {
+                cd.con.Close();
+                MessageBox.Show("خطا در ثبت اطلاعات", "توجه");
+            }
                 }
         #endregion
 

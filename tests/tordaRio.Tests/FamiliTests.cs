@@ -44,6 +44,7 @@ namespace tordaRio.Tests
         [Fact]
         public void Each_tab_saves_a_new_record_with_its_next_number()
         {
+            Box("textBox24").Text = "tts";
             foreach (var t in Tabs)
             {
                 Ui.Select(f, t.page, t.inner);
@@ -55,6 +56,30 @@ namespace tordaRio.Tests
                 Assert.Equal("1,2", Ui.Scalar("select group_concat(ID) from " + t.table));
                 Assert.Equal(2L, Ui.Scalar("select ID from truename where nam = '" + t.counter + "'"));
             }
+            Assert.Equal("tts", Ui.Scalar("select group_concat(distinct etts) from famili42"));
+        }
+
+        [Fact]
+        public void A_save_that_fails_shows_an_error_stores_nothing_and_the_next_save_works()
+        {
+            Ui.Select(f, "tabPage3");
+            Box("nam3").Text = Box("id3").Text = "1";
+            Assert.Equal(new[] { Stored }, Ui.Answering(DialogResult.OK, () => Ui.Raise(f, "button1_Click")));
+            const string failed = "خطا در ثبت اطلاعات";
+            // the counter can't be read, its row is gone, it can't be written, the insert fails
+            foreach (var (breaks, mends) in new[] {
+                ("alter table truename rename to t2", "alter table t2 rename to truename"),
+                ("update truename set nam = 'x' where nam = 'f4041'", "update truename set nam = 'f4041' where nam = 'x'"),
+                ("create trigger stop before update on truename begin select raise(abort, 'no'); end", "drop trigger stop"),
+                ("create trigger stop before insert on famili4041 begin select raise(abort, 'no'); end", "drop trigger stop") })
+            {
+                Ui.Scalar(breaks);
+                Assert.Equal(new[] { failed }, Ui.Answering(DialogResult.OK, () => Ui.Raise(f, "button1_Click")));
+                Ui.Scalar(mends);
+                Assert.Equal(1L, Ui.Scalar("select count(*) from famili4041"));
+            }
+            Assert.Equal(new[] { Stored }, Ui.Answering(DialogResult.OK, () => Ui.Raise(f, "button1_Click")));
+            Assert.Equal(2L, Ui.Scalar("select count(distinct ID) from famili4041"));
         }
 
         [Fact]
