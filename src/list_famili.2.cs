@@ -64,8 +64,8 @@ namespace tordaRio
         }
 
         /// <summary>
-        /// Loads one category table into its grid. If Fill throws, the Close below is skipped and
-        /// the connection stays open.
+        /// Loads one category table into its grid. If Fill throws, the Close below is skipped; na
+        /// closes the connection then.
         /// </summary>
         public void nnn1()
         {
@@ -138,17 +138,21 @@ namespace tordaRio
 
         /// <summary>
         /// Reloads every tab one after another. Any failure stops the rest, and the shared
-        /// connection is left open.
+        /// connection is closed.
         /// </summary>
         public void na()
         {
-            nnn1();
-            nnn2();
-            nnn3();
-            nnn4();
-            nnn5();
-            nnn6();
-            nnn7();
+            try
+            {
+                nnn1();
+                nnn2();
+                nnn3();
+                nnn4();
+                nnn5();
+                nnn6();
+                nnn7();
+            }
+            finally { cd.con.Close(); }
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -223,16 +227,18 @@ namespace tordaRio
                 if (c != 0)
                 {
                     if (MessageBox.Show("برگه به طور کامل حذف میشود ، ادامه میدهید؟", "توجه", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                    {
                         cd.com.CommandText = "delete from " + mem1.Text + " where id=?";
-                    cd.con.Open();
-                    cd.com.ExecuteNonQuery();
-                    cd.con.Close();
-                    // Clearing leaves the shared command without stale parameters for its next
-                    // use.
-                    cd.com.Parameters.Clear();
-                    mem1.Text = mem2.Text = "";
-                    // Every grid is reloaded, not only the current tab's.
-                    na();
+                        cd.con.Open();
+                        cd.com.ExecuteNonQuery();
+                        cd.con.Close();
+                        // Clearing leaves the shared command without stale parameters for its next
+                        // use.
+                        cd.com.Parameters.Clear();
+                        mem1.Text = mem2.Text = "";
+                        // Every grid is reloaded, not only the current tab's.
+                        na();
+                    }
                 }
                 else { cd.com.Parameters.Clear(); cd.msdel(); }
             }

@@ -11,7 +11,7 @@ namespace tordaRio
         /// Opens a new famili form filled from the current row of the grid on the selected tab.
         /// Each tab reads a different grid and a different set of column names, so a renamed grid
         /// column raises an exception here when the button is pressed. CurrentRow is null when a
-        /// grid has no rows, and any branch then throws before the form is shown.
+        /// grid has no rows, and the click then shows no form.
         /// </summary>
         private void button3_Click(object sender, EventArgs e)
         {
@@ -26,6 +26,7 @@ namespace tordaRio
             // rather than throwing.
             if (tabControl1.SelectedTab == this.tabPage1)
             {
+                if (dataGridView2.CurrentRow == null) return;
                 a.t3.Text = Convert.ToString(dataGridView2.CurrentRow.Cells["t4041"].Value);
                 a.textBox2.Text = Convert.ToString(dataGridView2.CurrentRow.Cells["cod4041"].Value);
                 a.nam3.Text = Convert.ToString(dataGridView2.CurrentRow.Cells["nam4041"].Value);
@@ -115,6 +116,7 @@ namespace tordaRio
                 // nor tabPage9 is selected, nothing is filled and no form is shown.
                 if (tabControl2.SelectedTab == this.tabPage8)
                 {
+                    if (dataGridView1.CurrentRow == null) return;
                     // The tabPage8 grid uses columns ending in b18. The form controls here keep
                     // their designer names, so the mapping exists only in these lines.
                     a.codf3.Text = Convert.ToString(dataGridView1.CurrentRow.Cells["codb18"].Value);
@@ -135,6 +137,7 @@ namespace tordaRio
                 }
                 else if (tabControl2.SelectedTab == this.tabPage9)
                 {
+                    if (dataGridView8.CurrentRow == null) return;
                     // The tabPage9 grid uses columns ending in z18 and writes to a separate block
                     // of controls from the tabPage8 branch, so the two never overwrite each other.
                     a.textBox137.Text = Convert.ToString(dataGridView8.CurrentRow.Cells["codz18"].Value);
@@ -165,6 +168,7 @@ namespace tordaRio
             //tabpage3
             else if (tabControl1.SelectedTab == this.tabPage3)
             {
+                if (dataGridView3.CurrentRow == null) return;
                 // On the third tab, the columns starting with "e" after the first person's fields
                 // fill a second person's block of text boxes, and the columns starting with "eham"
                 // fill a third block.
@@ -289,6 +293,7 @@ namespace tordaRio
             }
             else if (tabControl1.SelectedTab == this.tabPage4)
             {
+                if (dataGridView7.CurrentRow == null) return;
 
                 // codm, shsh and id are read once at the start because codm and shsh fill text
                 // boxes further down and id names the photo file.
@@ -387,6 +392,7 @@ namespace tordaRio
             }
             else if (tabControl1.SelectedTab == this.tabPage5)
             {
+                if (dataGridView6.CurrentRow == null) return;
                 // The fifth tab fills a small fixed set of fields. It loads no photo and has no
                 // city or village labels.
                 a.cod2.Text = Convert.ToString(dataGridView6.CurrentRow.Cells["codtaa"].Value);
@@ -406,6 +412,7 @@ namespace tordaRio
             }
             else if (tabControl1.SelectedTab == this.tabPage6)
             {
+                if (dataGridView5.CurrentRow == null) return;
                 
                     // The sixth tab writes nam3af into comboBox1 through its Text property. With a
                     // drop-down style that allows typing, the value appears even when it is not

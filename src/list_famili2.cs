@@ -155,8 +155,8 @@ namespace tordaRio {
                 cd.con.Close();
             }catch {cd.con.Close();}}
         /// <summary>
-        /// Uses comboBox5 for the column, reads textBox2 for the search text, and queries familit,
-        /// so typing in textBox1 alone does not change the filter value.
+        /// Uses comboBox5 for the column and the text of the box that raised it (textBox1) for the
+        /// search text, and queries familit.
         /// </summary>
         private void textBox1_TextChanged(object sender, EventArgs e) {
             if(comboBox5.Text=="نام") {mem1.Text="nam";}
@@ -166,7 +166,7 @@ namespace tordaRio {
                 cd.con.Open();
                 OleDbDataAdapter odb=new OleDbDataAdapter("select * from familit where "+mem1.Text+
                     " like ?",cd.con);
-                odb.SelectCommand.Parameters.AddWithValue("?","%"+textBox2.Text+"%");
+                odb.SelectCommand.Parameters.AddWithValue("?","%"+((TextBox)sender).Text+"%");
                 DataSet ds=new DataSet();
                 odb.Fill(ds,"familit");
                 dataGridView6.DataSource=ds.Tables["familit"].DefaultView;

@@ -204,6 +204,18 @@ namespace tordaRio.Tests
         }
 
         [Fact]
+        public void Reopen_on_a_tab_with_no_records_opens_nothing()
+        {
+            list_famili l = OpenList();
+            foreach (var t in Tabs)
+            {
+                Ui.Select(l, t.list, t.listInner);
+                Ui.Raise(l, "button3_Click");
+            }
+            Assert.Single(Application.OpenForms.Cast<Form>().OfType<famili>());
+        }
+
+        [Fact]
         public void Reopen_fills_the_fields_of_the_other_tabs()
         {
             Ui.Scalar("insert into familib18 (ID, cod, nam1, idm) values (1, 'c4', 'n4', '44')");
