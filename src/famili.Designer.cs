@@ -587,13 +587,13 @@ namespace tordaRio
             button5 = new Button();
             printDocument1 = new PrintDocument();
             toolTip1 = new ToolTip(components);
-            virus32 = new TextBox();
+            newId = new TextBox();
             dataGridView1 = new DataGridView();
             nam = new DataGridViewTextBoxColumn();
             iD = new DataGridViewTextBoxColumn();
             truenameBindingSource = new BindingSource(components);
             tordaRioDataSet1 = new tordaRioDataSet1();
-            sree = new TextBox();
+            counterCode = new TextBox();
             truenameTableAdapter = new tordaRio.tordaRioDataSet1TableAdapters.truenameTableAdapter();
             tabControl1.SuspendLayout();
             tabPage3.SuspendLayout();

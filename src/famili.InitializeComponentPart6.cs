@@ -385,13 +385,13 @@ namespace tordaRio
             
             
             this.printDocument1.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.printDocument1_PrintPage);
-            this.virus32.BorderStyle = BorderStyle.FixedSingle;
-            this.virus32.Font = new Font("B Nazanin", 11.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(178)));
-            this.virus32.Location = new Point(989, 300);
-            this.virus32.Name = "virus32";
-            this.virus32.Size = new Size(91, 31);
-            this.virus32.TabIndex = 2450;
-            this.virus32.TextAlign = HorizontalAlignment.Center;
+            this.newId.BorderStyle = BorderStyle.FixedSingle;
+            this.newId.Font = new Font("B Nazanin", 11.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(178)));
+            this.newId.Location = new Point(989, 300);
+            this.newId.Name = "newId";
+            this.newId.Size = new Size(91, 31);
+            this.newId.TabIndex = 2450;
+            this.newId.TextAlign = HorizontalAlignment.Center;
             this.dataGridView1.AutoGenerateColumns = false;
             this.dataGridView1.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridView1.Columns.AddRange(new DataGridViewColumn[] {
@@ -412,22 +412,22 @@ namespace tordaRio
             this.truenameBindingSource.DataSource = this.tordaRioDataSet1;
             this.tordaRioDataSet1.DataSetName = "tordaRioDataSet1";
             this.tordaRioDataSet1.SchemaSerializationMode = SchemaSerializationMode.IncludeSchema;
-            this.sree.BorderStyle = BorderStyle.FixedSingle;
-            this.sree.Font = new Font("B Nazanin", 11.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(178)));
-            this.sree.Location = new Point(933, 90);
-            this.sree.Name = "sree";
-            this.sree.Size = new Size(56, 31);
-            this.sree.TabIndex = 2451;
-            this.sree.Text = "1";
-            this.sree.TextAlign = HorizontalAlignment.Center;
+            this.counterCode.BorderStyle = BorderStyle.FixedSingle;
+            this.counterCode.Font = new Font("B Nazanin", 11.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(178)));
+            this.counterCode.Location = new Point(933, 90);
+            this.counterCode.Name = "counterCode";
+            this.counterCode.Size = new Size(56, 31);
+            this.counterCode.TabIndex = 2451;
+            this.counterCode.Text = "1";
+            this.counterCode.TextAlign = HorizontalAlignment.Center;
             this.truenameTableAdapter.ClearBeforeFill = true;
 this.AutoScaleDimensions = new SizeF(7F, 16F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.AutoSize = true;
             this.BackColor = Color.White;
             this.ClientSize = new Size(897, 507);
-            this.Controls.Add(this.virus32);
-            this.Controls.Add(this.sree);
+            this.Controls.Add(this.newId);
+            this.Controls.Add(this.counterCode);
             this.Controls.Add(this.dataGridView1);
             this.Controls.Add(this.mem);
             this.Controls.Add(this.groupBox10);

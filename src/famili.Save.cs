@@ -27,21 +27,20 @@ namespace tordaRio
         }
 
         /// <summary>
-        /// Saves the current tab's photo as JPEG, named by the sequence number in virus32. The
+        /// Saves the current tab's photo as JPEG, named by the sequence number in newId. The
         /// folder is relative to the working directory: tabPage1 uses pic\2, tabPage3 uses pic\1
         /// and tabPage4 uses pic\3. Other tabs save nothing, and an empty picture box is skipped.
         /// The folder must already exist, or Image.Save throws.
         /// </summary>
         private void picsave()
         {
-            SaveFileDialog save_file_dialog = new SaveFileDialog();
             if (tabControl1.SelectedTab == tabPage1)
             {
                 if (pictureBox1.Image != null)
                 {
-                    // virus32 has to hold the number of the record being saved, so picsave is only
+                    // newId has to hold the number of the record being saved, so picsave is only
                     // meaningful after idyab has run.
-                    pictureBox1.Image.Save(@"pic\2\" + virus32.Text + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+                    pictureBox1.Image.Save(@"pic\2\" + newId.Text + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
                 }
                 
             }
@@ -49,14 +48,14 @@ namespace tordaRio
             {
                 if (pictureBox36.Image != null)
                 {
-                    pictureBox36.Image.Save(@"pic\3\" + virus32.Text + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+                    pictureBox36.Image.Save(@"pic\3\" + newId.Text + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
                 }
             }
             else if (tabControl1.SelectedTab == tabPage3)
             {
                 if (pictureBox3.Image != null)
                 {
-                    pictureBox3.Image.Save(@"pic\1\" + virus32.Text + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+                    pictureBox3.Image.Save(@"pic\1\" + newId.Text + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
                 }
                 
             }
@@ -66,104 +65,97 @@ namespace tordaRio
         private void idyab()
         {
             // Maps the selected tab to the code of its counter row in truename. If no branch
-            // matches, sree keeps its previous code and the previous counter is read. For example,
-            // this happens on tabPage2 when neither inner page is selected.
+            // matches, counterCode keeps its previous code and the previous counter is read. For
+            // example, this happens on tabPage2 when neither inner page is selected.
             if (tabControl1.SelectedTab == tabPage3) 
             {
                 // Counter code for tabPage3, whose photo is saved under pic\1.
-                sree.Text ="f4041";               
+                counterCode.Text ="f4041";               
             }
             else if (tabControl1.SelectedTab == tabPage1) 
             {
                 // Counter code for tabPage1, whose photo is saved under pic\2.
-                sree.Text ="f42";                
+                counterCode.Text ="f42";                
             }
             else if (tabControl1.SelectedTab == tabPage6) 
             {
-                sree.Text ="faf";                
+                counterCode.Text ="faf";                
             }
             else if (tabControl1.SelectedTab == tabPage2)
             {
                  // Inside tabPage2 the inner tab decides the code. If neither inner page is
-                 // selected, sree is left unchanged.
+                 // selected, counterCode is left unchanged.
                  if (tabControl4.SelectedTab == tabPage13)
                 {
-                    sree.Text ="fz18";                  
+                    counterCode.Text ="fz18";                  
                 }
                  else if (tabControl4.SelectedTab == tabPage12)
                  {
-                     sree.Text ="fb18";  
+                     counterCode.Text ="fb18";  
                  }               
             }
             else if (tabControl1.SelectedTab == tabPage4) 
             {
                 // Counter code for tabPage4, whose photo is saved under pic\3.
-                sree.Text = "fso"; 
+                counterCode.Text = "fso"; 
             }
 
             else if (tabControl1.SelectedTab == tabPage5) 
             {
-                sree.Text = "ft"; 
+                counterCode.Text = "ft"; 
             }
 
             // Any failure in this block (the connection, no matching row with CurrentRow then
             // null, or an iD that is not a number) closes the connection and is thrown on, so the
-            // save stops instead of going ahead with the number virus32 held before.
+            // save stops instead of going ahead with the number newId held before.
             try
             {
                 cd.con.Open();
                 // The % on both sides means any truename row whose nam contains the code matches,
                 // not just an equal one. The next number comes from whichever row the grid makes
                 // current, so each code should appear in only one nam.
-                OleDbDataAdapter ww4 = new OleDbDataAdapter("select * from truename where nam like ?", cd.con);
-                ww4.SelectCommand.Parameters.AddWithValue("nam", "%" + sree.Text + "%");
-                DataSet ds6 = new DataSet();
+                OleDbDataAdapter da = new OleDbDataAdapter("select * from truename where nam like ?", cd.con);
+                da.SelectCommand.Parameters.AddWithValue("nam", "%" + counterCode.Text + "%");
+                DataSet ds = new DataSet();
                 // The table name given to Fill is the same key used to read the table back on the
                 // next line.
-                ww4.Fill(ds6, "truename");
+                da.Fill(ds, "truename");
                 // The grid is bound so that the current row can supply the counter value read
                 // below.
-                dataGridView1.DataSource = ds6.Tables["truename"].DefaultView;
+                dataGridView1.DataSource = ds.Tables["truename"].DefaultView;
                 cd.con.Close();
-                string my1;
-                // Worked example: an iD of 17 becomes 18 in virus32. That number is then used as
+                // Worked example: an iD of 17 becomes 18 in newId. That number is then used as
                 // the record's ID, as its photo file name, and as the value reg writes back.
                 // double.ToString gives plain digits only below 1E+15; larger counts come out in
                 // exponent form.
-                my1 = Convert.ToString(dataGridView1.CurrentRow.Cells["iD"].Value);
-                double stack11 = double.Parse(my1);
-                stack11 = stack11 + 1;
-                virus32.Text = stack11.ToString();
+                newId.Text = (double.Parse(Convert.ToString(dataGridView1.CurrentRow.Cells["iD"].Value)) + 1).ToString();
             }
             catch 
             { 
                 cd.con.Close();
                 throw;
             }
-        
-        #endregion 
-
         }
-        #region saaaaaaaaaaave
+        #endregion
+
+        #region save
         private void reg() //save id
         {
             // A failed update closes the connection and is thrown on, so the save stops before
             // its insert and the counter and the records stay in step.
             try
             {
-                string xircod;
                 // Stores the number idyab derived back into the counter row. There is no % here,
                 // so LIKE compares against the whole name and the code must equal nam exactly.
                 // idyab's read, by contrast, matches the code anywhere in nam.
-                xircod = "UPDATE  truename SET ID=? WHERE nam LIKE ?";
-                OleDbCommand id = new OleDbCommand(xircod, cd.con);
+                OleDbCommand cmd = new OleDbCommand("UPDATE  truename SET ID=? WHERE nam LIKE ?", cd.con);
                 // OleDb binds ? placeholders by position and ignores the names given to
                 // AddWithValue. The value must be added before the name to match the SET and WHERE
                 // order.
-                id.Parameters.AddWithValue("ID", virus32.Text);
-                id.Parameters.AddWithValue("nam", sree.Text);
+                cmd.Parameters.AddWithValue("ID", newId.Text);
+                cmd.Parameters.AddWithValue("nam", counterCode.Text);
                 cd.con.Open();
-                id.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 cd.con.Close();
             }
             catch 
@@ -182,7 +174,7 @@ namespace tordaRio
             // of leaving the connection open for the next save.
             try
             {
-            // Must run before any insert. It sets sree and virus32, which the insert's ID,
+            // Must run before any insert. It sets counterCode and newId, which the insert's ID,
             // picsave's file name and reg all read.
             idyab(); //call shomareh karnameh
 
@@ -193,8 +185,6 @@ namespace tordaRio
                     // the same as &&. Both the name and the ID field are required on this tab.
                     if (nam1.Text != "" & id1.Text != "")
                     {
-                     string ez31;
-                     ez31 = (n + d);
                      string cmdString = "insert into famili42 ( ID,ez1,ez2,ez3, t, cod, nam, famil, shsh, idm, shh, sh, hoz, tt, tts, namp, namm, job, adh, ph, hamsar, familh, shshh, shhh, shham, hozh, tth, ttsh, eznum, ezt, ezmah, ezshh, estesh, emza, et, enam, efamil, eshsh, eidm, eshh, esh, ehoz, ett, etts, enamp, enamm, ejob, eadh, eph, ehamnam, ehamfamil, ehamshsh, ehamshh, ehamsh, ehamhoz, ehamtt, ehamtts, ehamnamp, ehamnamm, ehamfamilx, ecodp2, etp2, enump2, eserip2, member) values (?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?)";
 
                      using (OleDbCommand cmd = new OleDbCommand(cmdString, cd.con))
@@ -203,10 +193,10 @@ namespace tordaRio
                          cmd.CommandType = CommandType.Text;
                          // Every value goes in as the control's text. A column whose type cannot
                          // take that text makes ExecuteNonQuery throw.
-                         cmd.Parameters.AddWithValue("ID", virus32.Text);
+                         cmd.Parameters.AddWithValue("ID", newId.Text);
                          cmd.Parameters.AddWithValue("ez1", textBox180.Text);
                          cmd.Parameters.AddWithValue("ez2", textBox181.Text);
-                         cmd.Parameters.AddWithValue("ez3", ez31);
+                         cmd.Parameters.AddWithValue("ez3", n + d);
                          cmd.Parameters.AddWithValue("t", t1.Text);
                          cmd.Parameters.AddWithValue("cod", textBox3.Text);
                          cmd.Parameters.AddWithValue("nam", nam1.Text);
@@ -314,7 +304,7 @@ namespace tordaRio
                       }
         #endregion
 
-        #region saaaaaaaaave fard
+        #region save fard
                         else if (tabControl1.SelectedTab == tabPage2) // tabe fard
                         {
                             
@@ -331,7 +321,7 @@ namespace tordaRio
                                 using (OleDbCommand cmd = new OleDbCommand(cmdString, cd.con))
                                 {
                                     cmd.CommandType = CommandType.Text;
-                                    cmd.Parameters.AddWithValue("ID", virus32.Text);
+                                    cmd.Parameters.AddWithValue("ID", newId.Text);
                                     cmd.Parameters.AddWithValue("cod", codf3.Text);
                                     cmd.Parameters.AddWithValue("t", tf3.Text);
                                     cmd.Parameters.AddWithValue("pey", peyf3.Text);
@@ -383,7 +373,7 @@ namespace tordaRio
                                 using (OleDbCommand cmd = new OleDbCommand(cmdString, cd.con))
                                 {
                                     cmd.CommandType = CommandType.Text;
-                                    cmd.Parameters.AddWithValue("ID", virus32.Text);
+                                    cmd.Parameters.AddWithValue("ID", newId.Text);
                                     cmd.Parameters.AddWithValue("cod", textBox137.Text);
                                     cmd.Parameters.AddWithValue("t", textBox136.Text);
                                     cmd.Parameters.AddWithValue("pey", textBox135.Text);
@@ -424,7 +414,7 @@ namespace tordaRio
 
                         }
         #endregion
-        #region saaaaaaaaaaaaaaaaaaaaaaave ekhmasu
+        #region save ekhmasu
                         else if (tabControl1.SelectedTab == tabPage3) //save ekhmasu sisl tabe ekhmasu
                         {
                             
@@ -439,7 +429,7 @@ namespace tordaRio
                                  using (OleDbCommand cmd = new OleDbCommand(cmdString, cd.con))
                                  {
                                      cmd.CommandType = CommandType.Text;
-                                     cmd.Parameters.AddWithValue("ID", virus32.Text);
+                                     cmd.Parameters.AddWithValue("ID", newId.Text);
                                      cmd.Parameters.AddWithValue("ez1", label73.Text);
                                      cmd.Parameters.AddWithValue("t", t3.Text);
                                      cmd.Parameters.AddWithValue("cod", textBox2.Text);
@@ -535,7 +525,7 @@ namespace tordaRio
                                 {
 
                                     cmd.CommandType = CommandType.Text;
-                                    cmd.Parameters.AddWithValue("ID", virus32.Text);
+                                    cmd.Parameters.AddWithValue("ID", newId.Text);
                                     cmd.Parameters.AddWithValue("ez2", label97.Text);
                                     cmd.Parameters.AddWithValue("t", textBox46.Text);
                                     cmd.Parameters.AddWithValue("cod", textBox43.Text);
@@ -625,7 +615,7 @@ namespace tordaRio
                                 using (OleDbCommand cmd = new OleDbCommand(cmdString, cd.con))
                                 {
                                     cmd.CommandType = CommandType.Text;
-                                    cmd.Parameters.AddWithValue("ID", virus32.Text);
+                                    cmd.Parameters.AddWithValue("ID", newId.Text);
                                     cmd.Parameters.AddWithValue("cod", textBox34.Text);
                                     cmd.Parameters.AddWithValue("t", textBox33.Text);
                                     cmd.Parameters.AddWithValue("pey", textBox32.Text);
@@ -668,7 +658,7 @@ namespace tordaRio
                                     {
 
                                         cmd.CommandType = CommandType.Text;
-                                        cmd.Parameters.AddWithValue("ID", virus32.Text);
+                                        cmd.Parameters.AddWithValue("ID", newId.Text);
                                         cmd.Parameters.AddWithValue("cod", cod2.Text);
                                         cmd.Parameters.AddWithValue("t", textBox12.Text);
                                         cmd.Parameters.AddWithValue("nam", textBox11.Text);

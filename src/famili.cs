@@ -466,13 +466,13 @@ namespace tordaRio
         private Label label181;
         public Label label182;
         private Label label183;
-        public TextBox virus32;
+        public TextBox newId;
         /// <summary>
         /// The grid itself is private. Only its two column fields, nam and iD, and the data objects
         /// below are declared alongside it.
         /// </summary>
         private DataGridView dataGridView1;
-        public TextBox sree;
+        public TextBox counterCode;
         /// <summary>
         /// The dataset, its binding source and the table adapter are held as fields for the life of
         /// the form, so the same instances stay with it. The adapter type is fully qualified
