@@ -58,16 +58,16 @@ namespace tordaRio
 
         private void list_famili_Load(object sender, EventArgs e)
         {
-            na();
+            loadall();
             // All three search pickers start on the same default field.
             comboBox1.Text = comboBox2.Text = comboBox3.Text = "نام";
         }
 
         /// <summary>
-        /// Loads one category table into its grid. If Fill throws, the Close below is skipped; na
-        /// closes the connection then.
+        /// Loads one category table into its grid. If Fill throws, the Close below is skipped;
+        /// loadall closes the connection then.
         /// </summary>
-        public void nnn1()
+        public void loadfamili4041()
         {
             cd.con.Open();
             OleDbDataAdapter da = new OleDbDataAdapter("select * from famili4041", cd.con);
@@ -77,7 +77,7 @@ namespace tordaRio
             cd.con.Close();
         }
 
-        public void nnn2()
+        public void loadfamilib18()
         {
             cd.con.Open();
             OleDbDataAdapter da = new OleDbDataAdapter("select * from familib18", cd.con);
@@ -86,7 +86,7 @@ namespace tordaRio
             dataGridView1.DataSource = ds.Tables["familib18"].DefaultView;
             cd.con.Close();
         }
-        public void nnn3()
+        public void loadfamiliz18()
         {
             cd.con.Open();
             OleDbDataAdapter da = new OleDbDataAdapter("select * from familiz18", cd.con);
@@ -96,7 +96,7 @@ namespace tordaRio
             cd.con.Close();
         }
 
-        public void nnn4()
+        public void loadfamili42()
         {
             cd.con.Open();
             OleDbDataAdapter da = new OleDbDataAdapter("select * from famili42", cd.con);
@@ -106,7 +106,7 @@ namespace tordaRio
             cd.con.Close();
         }
 
-        public void nnn5()
+        public void loadfamiliso()
         {
             cd.con.Open();
             OleDbDataAdapter da = new OleDbDataAdapter("select * from familiso", cd.con);
@@ -116,7 +116,7 @@ namespace tordaRio
             cd.con.Close();
         }
 
-        public void nnn6()
+        public void loadfamilit()
         {
             cd.con.Open();
             OleDbDataAdapter da = new OleDbDataAdapter("select * from familit", cd.con);
@@ -126,7 +126,7 @@ namespace tordaRio
             cd.con.Close();
         }
 
-        public void nnn7()
+        public void loadfamiliaf()
         {
             cd.con.Open();
             OleDbDataAdapter da = new OleDbDataAdapter("select * from familiaf", cd.con);
@@ -140,17 +140,17 @@ namespace tordaRio
         /// Reloads every tab one after another. Any failure stops the rest, and the shared
         /// connection is closed.
         /// </summary>
-        public void na()
+        public void loadall()
         {
             try
             {
-                nnn1();
-                nnn2();
-                nnn3();
-                nnn4();
-                nnn5();
-                nnn6();
-                nnn7();
+                loadfamili4041();
+                loadfamilib18();
+                loadfamiliz18();
+                loadfamili42();
+                loadfamiliso();
+                loadfamilit();
+                loadfamiliaf();
             }
             finally { cd.con.Close(); }
         }
@@ -159,7 +159,7 @@ namespace tordaRio
         {
             // Closing here lets the next refresh open the connection again. Opening an already
             // open OleDbConnection throws.
-            try { na(); }
+            try { loadall(); }
             catch { cd.con.Close(); }
         }
 
@@ -237,7 +237,7 @@ namespace tordaRio
                         cd.com.Parameters.Clear();
                         mem1.Text = mem2.Text = "";
                         // Every grid is reloaded, not only the current tab's.
-                        na();
+                        loadall();
                     }
                 }
                 else { cd.com.Parameters.Clear(); cd.msdel(); }

@@ -48,12 +48,12 @@ namespace tordaRio {
         /// searches familib18, tabPage9 searches familiz18.
         /// </summary>
         private void sr2_TextChanged(object sender, EventArgs e) {
-            try {String g;
+            try {
                 if(tabControl2.SelectedTab==tabPage8) {
                     // The column names differ per table, so the same combo label maps to "nam1"
                     // here and "namp" below.
-                    if(comboBox1.Text=="نام") {g="nam1"; mem1.Text=g.ToString();}
-                    else { if(comboBox1.Text=="شماره ملی") {g="idm"; mem1.Text=g.ToString();}}
+                    if(comboBox1.Text=="نام") {mem1.Text="nam1";}
+                    else { if(comboBox1.Text=="شماره ملی") {mem1.Text="idm";}}
                     cd.con.Open();
                     OleDbDataAdapter odb= new OleDbDataAdapter("select * from familib18 where "+mem1.Text+
                         " like ?",cd.con);
@@ -63,8 +63,8 @@ namespace tordaRio {
                     dataGridView1.DataSource=ds.Tables["familib18"].DefaultView;
                     cd.con.Close();}
                 else {if(tabControl2.SelectedTab==tabPage9) {
-                    if(comboBox1.Text=="نام") {g="namp"; mem1.Text=g.ToString();}
-                    else { if(comboBox1.Text=="نام خانوادگی") {g="namip"; mem1.Text=g.ToString();}}
+                    if(comboBox1.Text=="نام") {mem1.Text="namp";}
+                    else { if(comboBox1.Text=="نام خانوادگی") {mem1.Text="namip";}}
                     cd.con.Open();
                     OleDbDataAdapter odb= new OleDbDataAdapter("select * from familiz18 where "+mem1.Text+
                         " like ?",cd.con);
