@@ -362,10 +362,9 @@ namespace tordaRio
                 a.label182.Text = Convert.ToString(dataGridView7.CurrentRow.Cells["ehaghp2so"].Value);
                 a.textBox114.Text = Convert.ToString(dataGridView7.CurrentRow.Cells["vap2so"].Value);
                 a.label184.Text = Convert.ToString(dataGridView7.CurrentRow.Cells["esazep2so"].Value);
-                string v = Convert.ToString(dataGridView7.CurrentRow.Cells["ez2so"].Value);
                 // Here the test is inverted compared with the first tab: only an exact روستا gives
                 // the village wording, and everything else, empty included, is treated as city.
-                if (v == "روستا") 
+                if (Convert.ToString(dataGridView7.CurrentRow.Cells["ez2so"].Value) == "روستا") 
                 {
                     a.label97.Text = "روستا";
 					// The fourth tab uses label150 on the detail form and a different gap between
