@@ -4,9 +4,7 @@ using System.Windows.Forms;
 
 
 using System.Data.SqlClient;
-using System.Drawing;
 using System.Drawing.Printing;
-using System.Windows.Forms;
 using tordaRio.Properties;
 
 namespace tordaRio
